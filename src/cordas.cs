@@ -1,0 +1,112 @@
+using UnityEngine;
+
+/// <summary>
+/// String driven by touch. It plays once for a touch that starts on it or slides onto it, and again
+/// only after the touch leaves or lifts.
+/// </summary>
+public class cordas : MonoBehaviour {
+
+	public bool tocou;
+	public float note;
+	public int idNote;
+	public int numCorda;
+	public int soundID;
+	public GameObject objCorda;
+
+	void start () {
+	
+	}
+
+	// Update is called once per frame
+	void Update ()
+	{
+		// Touches are read only on Android and the mouse only in the Windows editor. Other
+		// platforms get no input here.
+		if (Application.platform == RuntimePlatform.Android) 
+		{
+			if( Input.touchCount > 0)
+			{
+				for (int i = 0; i < Input.touchCount; i++) 
+				{
+					if( Input.GetTouch(i).phase == TouchPhase.Began )
+					{
+						CheckTouch(Input.GetTouch(i).position, "began");    
+					}
+					else if( Input.GetTouch(i).phase == TouchPhase.Moved)
+					{
+						CheckTouch(Input.GetTouch(i).position, "moved");  
+					}
+					else if( Input.GetTouch(i).phase == TouchPhase.Ended )
+					{
+						CheckTouch(Input.GetTouch(i).position, "ended");    
+					}    
+				}  
+			}
+		}
+		
+		if (Application.platform == RuntimePlatform.WindowsEditor) 
+		{
+			if( Input.GetMouseButtonDown(0) )
+			{
+				CheckTouch( Input.mousePosition, "began");   
+			}  
+			
+			// Also true on the press frame, so began and moved both run. Because began already set
+			// tocou, moved does not play the note a second time.
+			if( Input.GetMouseButton(0) )
+			{   
+				CheckTouch( Input.mousePosition, "moved");   
+			}     
+			
+			if( Input.GetMouseButtonUp(0) )
+			{   
+				CheckTouch( Input.mousePosition, "ended");            
+			}  
+		}
+	}
+
+	private void CheckTouch(Vector3 pos , string phase)
+	{
+		Vector3 wp = Camera.main.ScreenToWorldPoint(pos);
+		Vector2 touchPos = new Vector2(wp.x,wp.y);
+		Vector2 objPos = new Vector2 (gameObject.transform.position.x, gameObject.transform.position.y);
+		// OverlapPoint returns a single collider, so where colliders overlap only that one is
+		// checked.
+		Collider2D hitCol = Physics2D.OverlapPoint(touchPos);
+		if (hitCol != null) 
+		{
+			// Matched by name, so each string object needs a unique name. Leaving the string
+			// clears tocou, so sliding back onto it plays again.
+			if(hitCol.gameObject.name == gameObject.name)
+			{
+				switch (phase)              
+				{                                 
+				case "began":                     		
+					Manager.instance.Play (idNote, note);
+					objCorda.SendMessage ("animarCorda");
+					tocou = true;
+					break;                                   
+				case "moved":                
+					if(tocou == false)
+					{
+						Manager.instance.Play (idNote, note);
+						objCorda.SendMessage ("animarCorda");
+						tocou = true;
+					}
+					break;                                  
+				case "ended":    
+					tocou = false;
+					break;                 
+				default:                             
+					break;             
+				}  
+			}else 
+			{
+				tocou = false;
+			}
+		} else 
+		{
+			tocou = false;
+		}
+	}
+}
