@@ -6,7 +6,7 @@ using UnityEngine.UI;
 /// Holds six string buttons, each expected to carry a cordasBt component. Start gives each one its
 /// saved note id, and Do sets the fret note for each string from the chord type in strVar.
 /// </summary>
-public class area : MonoBehaviour {
+public partial class area : MonoBehaviour {
 
     //Declaração de variáveis
     public UnityEngine.UI.Text txtNote;
