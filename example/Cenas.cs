@@ -49,6 +49,18 @@ public static class Cenas
 			Player.Frame (Quadro);
 	}
 
+	// A touch fed for one frame, as the phone's screen would.
+	public static void Tocar (float x, float y, TouchPhase fase)
+	{
+		Player.FeedTouch (new Touch { phase = fase, position = new Vector2 (x, y) });
+		Player.Frame (Quadro);
+	}
+
+	public static float[] Notas (area a)
+	{
+		return System.Array.ConvertAll (new[] { a.corda1, a.corda2, a.corda3, a.corda4, a.corda5, a.corda6 }, c => c.GetComponent<cordasBt> ().note);
+	}
+
 	// Starts the game as the player does and runs until "smart" has started.
 	public static Smart Abrir ()
 	{

@@ -16,15 +16,13 @@ public static class Program
 
 	static string Notas (area a)
 	{
-		var notas = new[] { a.corda1, a.corda2, a.corda3, a.corda4, a.corda5, a.corda6 };
-		return a.txtNote.text + ": " + string.Join (" ", notas.Select (c => c.GetComponent<cordasBt> ().note));
+		return a.txtNote.text + ": " + string.Join (" ", Cenas.Notas (a));
 	}
 
 	static void Tocar (float x, float y, TouchPhase fase)
 	{
 		Console.WriteLine ("touch " + fase + " at (" + x + ", " + y + ")");
-		Player.FeedTouch (new Touch { phase = fase, position = new Vector2 (x, y) });
-		Player.Frame (Cenas.Quadro);
+		Cenas.Tocar (x, y, fase);
 	}
 
 	public static void Main ()

@@ -4,14 +4,10 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 using static Constantes;
+using static Cenas;
 
 public class SmartTests
 {
-	static float[] Notas (area a)
-	{
-		return new[] { a.corda1, a.corda2, a.corda3, a.corda4, a.corda5, a.corda6 }.Select (c => c.GetComponent<cordasBt> ().note).ToArray ();
-	}
-
 	static void Quadros (int quantos, float dt)
 	{
 		for (int i = 0; i < quantos; i++)

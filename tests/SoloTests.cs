@@ -3,6 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 using static Constantes;
+using static Cenas;
 
 public class SoloTests
 {
@@ -19,12 +20,6 @@ public class SoloTests
 			Player.Frame (Cenas.Quadro);
 		});
 		solo = Cenas.solo;
-	}
-
-	static void Tocar (float x, float y, TouchPhase fase)
-	{
-		Player.FeedTouch (new Touch { phase = fase, position = new Vector2 (x, y) });
-		Player.Frame (Cenas.Quadro);
 	}
 
 	// A tap at this fraction of the fretboard's height below its top, y 3.65.

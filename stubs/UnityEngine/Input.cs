@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine (not rebuilt): the phone's screen and its touches, which the host
 // feeds through Player.FeedTouch. An Android phone has no mouse, so the mouse members read none.
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -60,10 +61,7 @@ namespace UnityEngine
 		// The first active camera tagged "MainCamera".
 		public static Camera main {
 			get {
-				foreach (var o in GameObject.FindGameObjectsWithTag ("MainCamera"))
-					if (o.GetComponent<Camera> () != null)
-						return o.GetComponent<Camera> ();
-				return null;
+				return GameObject.FindGameObjectsWithTag ("MainCamera").Select (o => o.GetComponent<Camera> ()).FirstOrDefault (c => c != null);
 			}
 		}
 

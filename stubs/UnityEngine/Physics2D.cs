@@ -24,8 +24,12 @@ namespace UnityEngine
 		public static Collider2D OverlapPoint (Vector2 point)
 		{
 			return GameObject.all.Where (o => o.activeInHierarchy).SelectMany (o => o.components.OfType<Collider2D> ())
-				.Where (c => c.enabled && Math.Abs (point.x - c.bounds.center.x) <= c.bounds.size.x / 2 && Math.Abs (point.y - c.bounds.center.y) <= c.bounds.size.y / 2)
-				.OrderBy (c => c.transform.position.z).FirstOrDefault ();
+				.Where (c => c.enabled && Holds (c.bounds, point)).OrderBy (c => c.transform.position.z).FirstOrDefault ();
+		}
+
+		static bool Holds (Bounds b, Vector2 point)
+		{
+			return Math.Abs (point.x - b.center.x) <= b.size.x / 2 && Math.Abs (point.y - b.center.y) <= b.size.y / 2;
 		}
 	}
 }
