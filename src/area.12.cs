@@ -217,7 +217,7 @@ public partial class area : MonoBehaviour {
 			corda2.GetComponent<cordasBt> ().note = Constantes.CORDA2_1;
 			corda3.GetComponent<cordasBt> ().note = Constantes.CORDA3_1;
 			corda4.GetComponent<cordasBt> ().note = Constantes.CORDA4_1;
-			corda5.GetComponent<cordasBt> ().note = Constantes.CORDA5_2;
+			corda5.GetComponent<cordasBt> ().note = Constantes.CORDA5_3;
 			corda6.GetComponent<cordasBt> ().note = Constantes.CORDA6_1;
 		} else if (string.Compare(strVar, "m7-5")==0) {
 			corda1.GetComponent<cordasBt> ().note = Constantes.CORDA1_4;

@@ -228,7 +228,7 @@ public partial class area: MonoBehaviour {
 			corda2.GetComponent<cordasBt> ().note = Constantes.CORDA2_0;
 			corda3.GetComponent<cordasBt> ().note = Constantes.CORDA3_0;
 			corda4.GetComponent<cordasBt> ().note = Constantes.CORDA4_0;
-			corda5.GetComponent<cordasBt> ().note = Constantes.CORDA5_1;
+			corda5.GetComponent<cordasBt> ().note = Constantes.CORDA5_2;
 			corda6.GetComponent<cordasBt> ().note = Constantes.CORDA6_0;
 		} else if (string.Compare(strVar, "m7-5")==0) {
 			corda1.GetComponent<cordasBt> ().note = Constantes.CORDA1_3;

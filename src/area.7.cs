@@ -113,7 +113,7 @@ public partial class area : MonoBehaviour
 			corda3.GetComponent<cordasBt>().note = Constantes.CORDA3_2;
 			corda4.GetComponent<cordasBt>().note = Constantes.CORDA4_3;
 			corda5.GetComponent<cordasBt>().note = Constantes.CORDA5_4;
-			corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_2;
+			corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_1;
 		}
 		else if(string.Compare(strVar,"6")==0)
 		{
@@ -326,7 +326,7 @@ public partial class area : MonoBehaviour
 			corda3.GetComponent<cordasBt>().note = Constantes.CORDA3_4;
 			corda4.GetComponent<cordasBt>().note = Constantes.CORDA4_2;
 			corda5.GetComponent<cordasBt>().note = Constantes.CORDA5_4;
-			// Together with "+5" and "mM11", the only rows that set the sixth string to CORDA6_2.
+			// Together with "mM11", the only rows that set the sixth string to CORDA6_2.
 			corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_2;
 		}	
 		else if(string.Compare(strVar,"mM7")==0)

@@ -143,7 +143,7 @@ public partial class area : MonoBehaviour {
             corda3.GetComponent<cordasBt>().note = Constantes.CORDA3_1;
             corda4.GetComponent<cordasBt>().note = Constantes.CORDA4_2;
             corda5.GetComponent<cordasBt>().note = Constantes.CORDA5_3;
-            corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_1;
+            corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_0;
 
         }
         else if (string.Compare(strVar, "6") == 0)

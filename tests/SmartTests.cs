@@ -38,12 +38,18 @@ public class SmartTests
 	}
 
 	[Fact]
-	public void F_takes_the_E_shape_one_fret_up ()
+	public void F_takes_the_E_shape_one_fret_up_and_m7_and_plus5_sound_only_their_chord_notes ()
 	{
 		var s = Cenas.Abrir ();
+		s.controller.mudarVariacao (3, "m7");
+		Assert.Equal (new[] { CORDA1_0, CORDA2_0, CORDA3_0, CORDA4_0, CORDA5_2, CORDA6_0 }, Notas (s.areas [2]));
 		s.controller.mudarVariacao (4, "m7");
 		Assert.Equal ("Fm7", s.areas [3].txtNote.text);
-		Assert.Equal (new[] { CORDA1_1, CORDA2_1, CORDA3_1, CORDA4_1, CORDA5_2, CORDA6_1 }, Notas (s.areas [3]));
+		Assert.Equal (new[] { CORDA1_1, CORDA2_1, CORDA3_1, CORDA4_1, CORDA5_3, CORDA6_1 }, Notas (s.areas [3]));
+		s.controller.mudarVariacao (1, "+5");
+		Assert.Equal (CORDA6_0, Notas (s.areas [0]) [5]);
+		s.controller.mudarNota (1, "C#");
+		Assert.Equal (CORDA6_1, Notas (s.areas [0]) [5]);
 	}
 
 	[Fact]
