@@ -7,6 +7,8 @@ using UnityEngine;
 public class cordas : MonoBehaviour {
 
 	public bool tocou;
+	// The touch that set tocou; only that touch clears it.
+	int dedoTocou;
 	public float note;
 	public int idNote;
 	public int numCorda;
@@ -30,15 +32,15 @@ public class cordas : MonoBehaviour {
 				{
 					if( Input.GetTouch(i).phase == TouchPhase.Began )
 					{
-						CheckTouch(Input.GetTouch(i).position, "began");    
+						CheckTouch(Input.GetTouch(i).position, "began", Input.GetTouch(i).fingerId);    
 					}
 					else if( Input.GetTouch(i).phase == TouchPhase.Moved)
 					{
-						CheckTouch(Input.GetTouch(i).position, "moved");  
+						CheckTouch(Input.GetTouch(i).position, "moved", Input.GetTouch(i).fingerId);  
 					}
 					else if( Input.GetTouch(i).phase == TouchPhase.Ended )
 					{
-						CheckTouch(Input.GetTouch(i).position, "ended");    
+						CheckTouch(Input.GetTouch(i).position, "ended", Input.GetTouch(i).fingerId);    
 					}    
 				}  
 			}
@@ -48,24 +50,24 @@ public class cordas : MonoBehaviour {
 		{
 			if( Input.GetMouseButtonDown(0) )
 			{
-				CheckTouch( Input.mousePosition, "began");   
+				CheckTouch( Input.mousePosition, "began", 0);   
 			}  
 			
 			// Also true on the press frame, so began and moved both run. Because began already set
 			// tocou, moved does not play the note a second time.
 			if( Input.GetMouseButton(0) )
 			{   
-				CheckTouch( Input.mousePosition, "moved");   
+				CheckTouch( Input.mousePosition, "moved", 0);   
 			}     
 			
 			if( Input.GetMouseButtonUp(0) )
 			{   
-				CheckTouch( Input.mousePosition, "ended");            
+				CheckTouch( Input.mousePosition, "ended", 0);            
 			}  
 		}
 	}
 
-	private void CheckTouch(Vector3 pos , string phase)
+	private void CheckTouch(Vector3 pos , string phase, int dedo)
 	{
 		Vector3 wp = Camera.main.ScreenToWorldPoint(pos);
 		Vector2 touchPos = new Vector2(wp.x,wp.y);
@@ -85,6 +87,7 @@ public class cordas : MonoBehaviour {
 					Manager.instance.Play (idNote, note);
 					objCorda.SendMessage ("animarCorda");
 					tocou = true;
+					dedoTocou = dedo;
 					break;                                   
 				case "moved":                
 					if(tocou == false)
@@ -92,19 +95,20 @@ public class cordas : MonoBehaviour {
 						Manager.instance.Play (idNote, note);
 						objCorda.SendMessage ("animarCorda");
 						tocou = true;
+						dedoTocou = dedo;
 					}
 					break;                                  
 				case "ended":    
-					tocou = false;
+					if (dedo == dedoTocou) tocou = false;
 					break;                 
 				default:                             
 					break;             
 				}  
-			}else 
+			}else if (dedo == dedoTocou)
 			{
 				tocou = false;
 			}
-		} else 
+		} else if (dedo == dedoTocou)
 		{
 			tocou = false;
 		}

@@ -93,5 +93,14 @@ public class SoloTests
 		});
 		string corda1 = Saida.Som (Manager.corda1ID, solo.cordas [0].note), corda2 = Saida.Som (Manager.corda2ID, solo.cordas [1].note);
 		Assert.Equal (new[] { corda1, corda2, corda1, corda1, corda1 }, sons);
+		// A second finger moving on another string leaves the first finger's string alone.
+		sons = Saida.Tocados (() => {
+			for (int i = 0; i < 3; i++) {
+				Player.FeedTouch (new Touch { fingerId = 0, phase = i == 0 ? TouchPhase.Began : TouchPhase.Moved, position = new Vector2 (x1, 0) });
+				Player.FeedTouch (new Touch { fingerId = 1, phase = TouchPhase.Moved, position = new Vector2 (x2, 0) });
+				Player.Frame (Quadro);
+			}
+		});
+		Assert.Equal (new[] { corda1, corda2 }, sons);
 	}
 }
