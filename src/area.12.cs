@@ -66,7 +66,7 @@ public partial class area : MonoBehaviour {
 			corda5.GetComponent<cordasBt> ().note = Constantes.CORDA5_3;
 			corda6.GetComponent<cordasBt> ().note = Constantes.CORDA6_1;
 		} else if (string.Compare(strVar, "-5")==0) {
-			corda1.GetComponent<cordasBt> ().note = Constantes.CORDA1_2;
+			corda1.GetComponent<cordasBt> ().note = Constantes.CORDA1_1;
 			corda2.GetComponent<cordasBt> ().note = Constantes.CORDA2_6;
 			corda3.GetComponent<cordasBt> ().note = Constantes.CORDA3_2;
 			corda4.GetComponent<cordasBt> ().note = Constantes.CORDA4_3;

@@ -77,7 +77,7 @@ public partial class area: MonoBehaviour {
 			corda5.GetComponent<cordasBt> ().note = Constantes.CORDA5_2;
 			corda6.GetComponent<cordasBt> ().note = Constantes.CORDA6_0;
 		} else if (string.Compare(strVar, "-5")==0) {
-			corda1.GetComponent<cordasBt> ().note = Constantes.CORDA1_1;
+			corda1.GetComponent<cordasBt> ().note = Constantes.CORDA1_0;
 			corda2.GetComponent<cordasBt> ().note = Constantes.CORDA2_5;
 			corda3.GetComponent<cordasBt> ().note = Constantes.CORDA3_1;
 			corda4.GetComponent<cordasBt> ().note = Constantes.CORDA4_2;

@@ -88,12 +88,12 @@ public partial class area: MonoBehaviour
 
              else if (string.Compare(strVar, "7sus4")==0)
              {
-                 corda1.GetComponent<cordasBt>().note = Constantes.CORDA1_1;
-                 corda2.GetComponent<cordasBt>().note = Constantes.CORDA2_1;
-                 corda3.GetComponent<cordasBt>().note = Constantes.CORDA3_3;
-                 corda4.GetComponent<cordasBt>().note = Constantes.CORDA4_3;
-                 corda5.GetComponent<cordasBt>().note = Constantes.CORDA5_3;
-                 corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_0;
+                 corda1.GetComponent<cordasBt>().note = Constantes.CORDA1_0;
+                 corda2.GetComponent<cordasBt>().note = Constantes.CORDA2_0;
+                 corda3.GetComponent<cordasBt>().note = Constantes.CORDA3_2;
+                 corda4.GetComponent<cordasBt>().note = Constantes.CORDA4_2;
+                 corda5.GetComponent<cordasBt>().note = Constantes.CORDA5_2;
+                 corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_2;
              }
 
              else if (string.Compare(strVar, "7")==0)
@@ -101,9 +101,9 @@ public partial class area: MonoBehaviour
                  corda1.GetComponent<cordasBt>().note = Constantes.CORDA1_2;
                  corda2.GetComponent<cordasBt>().note = Constantes.CORDA2_0;
                  corda3.GetComponent<cordasBt>().note = Constantes.CORDA3_2;
-                 corda4.GetComponent<cordasBt>().note = Constantes.CORDA4_2;
+                 corda4.GetComponent<cordasBt>().note = Constantes.CORDA4_1;
                  corda5.GetComponent<cordasBt>().note = Constantes.CORDA5_2;
-                 corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_0;
+                 corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_2;
              }
 
              else if (string.Compare(strVar, "9")==0)
@@ -135,7 +135,7 @@ public partial class area: MonoBehaviour
                  corda2.GetComponent<cordasBt>().note = Constantes.CORDA2_4;
                  corda3.GetComponent<cordasBt>().note = Constantes.CORDA3_4;
                  corda4.GetComponent<cordasBt>().note = Constantes.CORDA4_3;
-                 corda5.GetComponent<cordasBt>().note = Constantes.CORDA5_0;
+                 corda5.GetComponent<cordasBt>().note = Constantes.CORDA5_2;
                  corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_1;
              }
 
@@ -173,12 +173,12 @@ public partial class area: MonoBehaviour
 
              else if (string.Compare(strVar, "7-5")==0)
              {
-                 // 7-5 keeps strings 1 to 4 of the 7 shape. Only string 5 (2 to 0) and string 6 (0
+                 // 7-5 keeps strings 2 to 4 of the 7 shape. Only strings 1 (2 to 1), 5 (2 to 0) and 6 (2
                  // to 1) change.
-                 corda1.GetComponent<cordasBt>().note = Constantes.CORDA1_2;
+                 corda1.GetComponent<cordasBt>().note = Constantes.CORDA1_1;
                  corda2.GetComponent<cordasBt>().note = Constantes.CORDA2_0;
                  corda3.GetComponent<cordasBt>().note = Constantes.CORDA3_2;
-                 corda4.GetComponent<cordasBt>().note = Constantes.CORDA4_2;
+                 corda4.GetComponent<cordasBt>().note = Constantes.CORDA4_1;
                  corda5.GetComponent<cordasBt>().note = Constantes.CORDA5_0;
                  corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_1;
              }
@@ -324,9 +324,9 @@ public partial class area: MonoBehaviour
                  corda1.GetComponent<cordasBt>().note = Constantes.CORDA1_4;
                  corda2.GetComponent<cordasBt>().note = Constantes.CORDA2_4;
                  corda3.GetComponent<cordasBt>().note = Constantes.CORDA3_3;
-                 corda4.GetComponent<cordasBt>().note = Constantes.CORDA4_2;
+                 corda4.GetComponent<cordasBt>().note = Constantes.CORDA4_1;
                  corda5.GetComponent<cordasBt>().note = Constantes.CORDA5_2;
-                 corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_0;
+                 corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_2;
              }
 
             else if (string.Compare(strVar, "m6")==0)

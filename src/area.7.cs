@@ -54,7 +54,7 @@ public partial class area : MonoBehaviour
 			corda3.GetComponent<cordasBt>().note = Constantes.CORDA3_1;
 			corda4.GetComponent<cordasBt>().note = Constantes.CORDA4_4;
 			corda5.GetComponent<cordasBt>().note = Constantes.CORDA5_4;
-			corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_1;
+			corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_4;
 		}
 		else if(string.Compare(strVar,"7sus4")==0)
 		{
@@ -64,7 +64,7 @@ public partial class area : MonoBehaviour
 			corda3.GetComponent<cordasBt>().note = Constantes.CORDA3_4;
 			corda4.GetComponent<cordasBt>().note = Constantes.CORDA4_4;
 			corda5.GetComponent<cordasBt>().note = Constantes.CORDA5_4;
-			corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_1;
+			corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_4;
 		}
 		else if(string.Compare(strVar,"7")==0)
 		{

@@ -83,7 +83,7 @@ public partial class area : MonoBehaviour {
             corda3.GetComponent<cordasBt>().note = Constantes.CORDA3_0;
             corda4.GetComponent<cordasBt>().note = Constantes.CORDA4_3;
             corda5.GetComponent<cordasBt>().note = Constantes.CORDA5_3;
-            corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_0;
+            corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_3;
             
         }
         else if (string.Compare(strVar, "7sus4") == 0)
@@ -93,7 +93,7 @@ public partial class area : MonoBehaviour {
             corda3.GetComponent<cordasBt>().note = Constantes.CORDA3_3;
             corda4.GetComponent<cordasBt>().note = Constantes.CORDA4_3;
             corda5.GetComponent<cordasBt>().note = Constantes.CORDA5_3;
-            corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_0;
+            corda6.GetComponent<cordasBt>().note = Constantes.CORDA6_3;
 
         }
         else if (string.Compare(strVar, "7") == 0)

@@ -38,7 +38,7 @@ public class SmartTests
 	}
 
 	[Fact]
-	public void F_takes_the_E_shape_one_fret_up_and_m7_and_plus5_sound_only_their_chord_notes ()
+	public void F_takes_the_E_shape_one_fret_up_and_each_variation_sounds_only_its_chord_notes ()
 	{
 		var s = Cenas.Abrir ();
 		s.controller.mudarVariacao (3, "m7");
@@ -50,6 +50,29 @@ public class SmartTests
 		Assert.Equal (CORDA6_0, Notas (s.areas [0]) [5]);
 		s.controller.mudarNota (1, "C#");
 		Assert.Equal (CORDA6_1, Notas (s.areas [0]) [5]);
+		s.controller.mudarVariacao (1, "sus4");
+		Assert.Equal (CORDA6_4, Notas (s.areas [0]) [5]);
+		s.controller.mudarVariacao (1, "7sus4");
+		Assert.Equal (CORDA6_4, Notas (s.areas [0]) [5]);
+		s.controller.mudarNota (1, "C");
+		Assert.Equal (CORDA6_3, Notas (s.areas [0]) [5]);
+		s.controller.mudarVariacao (1, "sus4");
+		Assert.Equal (CORDA6_3, Notas (s.areas [0]) [5]);
+		s.controller.mudarVariacao (3, "-5");
+		Assert.Equal (CORDA1_0, Notas (s.areas [2]) [0]);
+		s.controller.mudarVariacao (4, "-5");
+		Assert.Equal (CORDA1_1, Notas (s.areas [3]) [0]);
+		s.controller.mudarNota (1, "B");
+		s.controller.mudarVariacao (1, "-5");
+		Assert.Equal (new[] { CORDA1_1, CORDA2_4, CORDA3_4, CORDA4_3, CORDA5_2, CORDA6_1 }, Notas (s.areas [0]));
+		s.controller.mudarVariacao (1, "7sus4");
+		Assert.Equal (new[] { CORDA1_0, CORDA2_0, CORDA3_2, CORDA4_2, CORDA5_2, CORDA6_2 }, Notas (s.areas [0]));
+		s.controller.mudarVariacao (1, "7");
+		Assert.Equal (new[] { CORDA1_2, CORDA2_0, CORDA3_2, CORDA4_1, CORDA5_2, CORDA6_2 }, Notas (s.areas [0]));
+		s.controller.mudarVariacao (1, "7-5");
+		Assert.Equal (new[] { CORDA1_1, CORDA2_0, CORDA3_2, CORDA4_1, CORDA5_0, CORDA6_1 }, Notas (s.areas [0]));
+		s.controller.mudarVariacao (1, "M13");
+		Assert.Equal (new[] { CORDA1_4, CORDA2_4, CORDA3_3, CORDA4_1, CORDA5_2, CORDA6_2 }, Notas (s.areas [0]));
 	}
 
 	[Fact]
