@@ -7,7 +7,7 @@ public class ControllerSolo : MonoBehaviour {
 	public float pos;
 	public GameObject refBraco;
 	public GameObject refPalheta;
-	private Vector3 posInicialPlalheta;
+	private Vector3 posInicialPalheta;
 	private int valorAnterior;
 	private int valorAtual;
 
@@ -16,7 +16,7 @@ public class ControllerSolo : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		posInicialPlalheta = refPalheta.transform.position;
+		posInicialPalheta = refPalheta.transform.position;
 		scroll.verticalNormalizedPosition = 1;
 
 		// The frame rate cap is global, so it stays at 60 in every scene loaded after this one.
@@ -105,7 +105,7 @@ public class ControllerSolo : MonoBehaviour {
 					
 					// The offset is measured from the pick's position at Start, one slot of
 					// height/19 per step, at a fixed z of -4.
-					refPalheta.transform.position = new Vector3(posInicialPlalheta.x, posInicialPlalheta.y-(res*size), -4);
+					refPalheta.transform.position = new Vector3(posInicialPalheta.x, posInicialPalheta.y-(res*size), -4);
 					valorAtual = res;
 					// Only the difference is sent, so moving from slot 3 to 7 sends subirTom(4).
 					// valorAnterior starts at 0, so the first tap counts from the top slot. Equal
