@@ -34,7 +34,7 @@ public class Constantes : MonoBehaviour
 	public const int A = 6;
 
 	public const int B = 7;
-	//Catorde 1
+	//Corda 1
 	public static float CORDA1_0 = 1;
 	/// <summary>
 	/// Each entry multiplies the pitch of the open string. One fret is close to 2^(1/12) ≈ 1.0595,
@@ -77,7 +77,7 @@ public class Constantes : MonoBehaviour
 	/// </summary>
 	public static float CORDA1_24 = 2;
 	
-	//Catorde 2
+	//Corda 2
 	public static float CORDA2_0 =  1f;
 	/// <summary>
 	/// String 2 has its own values, close to but not equal to string 1's. For example, fret 1 is
@@ -112,7 +112,7 @@ public class Constantes : MonoBehaviour
 	
 	public static float CORDA2_24 = 2;
 	
-	//Catorde 3
+	//Corda 3
 	public static float CORDA3_0 =  1f;
 	public static float CORDA3_1 =  1.06061f;
 	public static float CORDA3_2 =  1.12424f;
@@ -143,7 +143,7 @@ public class Constantes : MonoBehaviour
 	
 	public static float CORDA3_24 = 2;
 	
-	//Catorde 4
+	//Corda 4
 	public static float CORDA4_0 =  1f;
 	/// <summary>
 	/// Strings 4, 5 and 6 have identical tables, but each is a separate set of fields. Editing one
@@ -182,7 +182,7 @@ public class Constantes : MonoBehaviour
 	
 	public static float CORDA4_24 = 2;
 	
-	//Catorde 5
+	//Corda 5
 	public static float CORDA5_0 =  1f;
 	public static float CORDA5_1 =  1.06136f;
 	public static float CORDA5_2 =  1.12273f;
@@ -213,7 +213,7 @@ public class Constantes : MonoBehaviour
 	
 	public static float CORDA5_24 = 2;
 	
-	//Catorde 6
+	//Corda 6
 	public static float CORDA6_0 =  1f;
 	public static float CORDA6_1 =  1.06136f;
 	public static float CORDA6_2 =  1.12273f;
