@@ -71,7 +71,6 @@ public class cordas : MonoBehaviour {
 	{
 		Vector3 wp = Camera.main.ScreenToWorldPoint(pos);
 		Vector2 touchPos = new Vector2(wp.x,wp.y);
-		Vector2 objPos = new Vector2 (gameObject.transform.position.x, gameObject.transform.position.y);
 		// OverlapPoint returns a single collider, so where colliders overlap only that one is
 		// checked.
 		Collider2D hitCol = Physics2D.OverlapPoint(touchPos);
