@@ -91,7 +91,7 @@ public class ControllerSolo : MonoBehaviour {
 					Debug.Log("ValorAtual: " + valorAtual + " ValorAnterior: " + valorAnterior);
 					// This is the distance below y = 3.65 as a fraction of the fretboard height.
 					// With a height of 10 and a tap at y = -1.35, val is 0.5.
-					float val =((((touchPos.y-3.65f)*-1)/hit.bounds.size.y));
+					float val = ((touchPos.y-3.65f)*-1)/hit.bounds.size.y;
 					
 					float size = hit.bounds.size.y /19;
 					
@@ -100,7 +100,7 @@ public class ControllerSolo : MonoBehaviour {
 					int res = (int)(val * 19f);
 					
 					// Slot 9 scrolls to 1 - 9 * 0.053 = 0.523.
-					scroll.verticalNormalizedPosition = 1-((res)*0.053f);
+					scroll.verticalNormalizedPosition = 1-(res*0.053f);
 					Debug.Log("resultado"+ res);
 					
 					// The offset is measured from the pick's position at Start, one slot of
