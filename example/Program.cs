@@ -1,4 +1,4 @@
-// The start: loads "splash", runs frames and drives each job once, as a user's taps would (UI
+// The start: loads "splash", runs frames and plays each part once, as a user's taps would (UI
 // handlers called as their buttons would call them, touches fed to the engine), printing what
 // happens. The chord picker's choices come from standard input.
 using System;
@@ -27,7 +27,7 @@ public static class Program
 
 	public static void Main ()
 	{
-		Titulo ("1. Splash");
+		Titulo ("Splash");
 		Cenas.Registrar ();
 		UnityEngine.SceneManagement.SceneManager.LoadScene ("splash");
 		Cenas.Rodar (0.9f);
@@ -35,11 +35,11 @@ public static class Program
 		Cenas.Rodar (0.2f);
 		var s = Cenas.smart;
 
-		Titulo ("2. Default chords");
+		Titulo ("Default chords");
 		foreach (var a in s.areas)
 			Console.WriteLine (Notas (a));
 
-		Titulo ("3. String button: area 1, corda3");
+		Titulo ("String button: area 1, corda3");
 		var corda3 = s.areas [0].corda3.GetComponent<cordasBt> ();
 		corda3.tocar ();
 		Console.WriteLine ("string image animar: " + s.imagens [2].gameObject.GetComponent<Animator> ().GetBool ("animar"));
@@ -48,14 +48,14 @@ public static class Program
 		Cenas.Rodar (0.2f);
 		Console.WriteLine ("after 3.6 s: " + s.imagens [2].gameObject.GetComponent<Animator> ().GetBool ("animar"));
 
-		Titulo ("4. Bend: three drag steps and a release");
+		Titulo ("Bend: three drag steps and a release");
 		corda3.tocar ();
 		corda3.mudarPitch ();
 		corda3.mudarPitch ();
 		corda3.mudarPitch ();
 		corda3.zerarPitch ();
 
-		Titulo ("5. Strum area 2, touched again mid-strum");
+		Titulo ("Strum area 2, touched again mid-strum");
 		var botao2 = s.areas [1].transform.parent.gameObject.GetComponent<Animator> ();
 		s.ritmo.selecionarArea (s.areas [1].gameObject);
 		Player.Frame (Cenas.Quadro);
@@ -65,7 +65,7 @@ public static class Program
 		Cenas.Rodar (0.4f);
 		Console.WriteLine ("after 0.6 s: " + botao2.GetBool ("tocar"));
 
-		Titulo ("6. Rhythm 1 on area 6, then area 5, then toggle off");
+		Titulo ("Rhythm 1 on area 6, then area 5, then toggle off");
 		s.ritmo.btToggle.isOn = true;
 		s.ritmo.btOnOff ();
 		s.ritmo.selecionarArea (s.areas [5].gameObject);
@@ -76,7 +76,7 @@ public static class Program
 		s.ritmo.btOnOff ();
 		Console.WriteLine ("playing: " + s.ritmo.isPlaynig);
 
-		Titulo ("7. Tempo");
+		Titulo ("Tempo");
 		s.ritmo.btVeloDown (1);
 		Console.WriteLine ("faster: compasso " + s.ritmo.compasso + ", step " + s.ritmo.SEMICOLCHEIA + ", button pressed " + s.ritmo.btMais.isOn);
 		s.ritmo.btVeloUp (1);
@@ -86,7 +86,7 @@ public static class Program
 		s.ritmo.btVeloUp (2);
 		Console.WriteLine ("slower, 20 presses: compasso " + s.ritmo.compasso);
 
-		Titulo ("8. Chord editing on, with rhythm 1 running on area 3");
+		Titulo ("Chord editing on, with rhythm 1 running on area 3");
 		s.ritmo.btToggle.isOn = true;
 		s.ritmo.btOnOff ();
 		s.ritmo.selecionarArea (s.areas [2].gameObject);
@@ -100,7 +100,7 @@ public static class Program
 		Cenas.Rodar (0.2f);
 		Console.WriteLine ("area 1 touched while editing: playing " + s.ritmo.isPlaynig);
 
-		Titulo ("9. Choose a chord for area 4 (picks from standard input)");
+		Titulo ("Choose a chord for area 4 (picks from standard input)");
 		Console.WriteLine ("before: " + Notas (s.areas [3]));
 		s.edicao.abrirPicker ("nota 4");
 		Console.WriteLine ();
@@ -118,25 +118,25 @@ public static class Program
 		Console.WriteLine ("editing off: buttons shown " + s.btNotas.Concat (s.btVariacoes).Count (b => b.activeInHierarchy)
 			+ ", string sprites shown " + s.sprites.Count (r => r.enabled) + ", z " + s.areas [0].corda1.transform.position.z);
 
-		Titulo ("10. Muffler");
+		Titulo ("Muffler");
 		s.abafador.btAbafadorEnter ();
 		Console.WriteLine ("isAbafado " + s.abafador.isAbafado + ", " + s.abafador.gameObject.GetComponent<UnityEngine.UI.Image> ().color);
 		s.abafador.btAbafadorExit ();
 		Console.WriteLine ("isAbafado " + s.abafador.isAbafado + ", " + s.abafador.gameObject.GetComponent<UnityEngine.UI.Image> ().color);
 
-		Titulo ("11. Menu to soloBt");
+		Titulo ("Menu to soloBt");
 		s.ritmo.mudaImagem ();
 		Console.WriteLine ("menu image: " + s.ritmo.btImgMenu.isOn);
 		int erros = AdMobManager.numeroErros;
 		s.ritmo.btMenu ();
 
-		Titulo ("12. Solo start");
+		Titulo ("Solo start");
 		Player.Frame (Cenas.Quadro);
 		var solo = Cenas.solo;
 		Console.WriteLine ("rows: " + string.Join (", ", solo.areas.Select (a => a.name + " " + a.indexNota)));
 		Console.WriteLine ("scroll: " + solo.controller.scroll.verticalNormalizedPosition + ", numeroErros " + erros + " -> " + AdMobManager.numeroErros);
 
-		Titulo ("13. Fretboard taps: slot 9, then slot 4");
+		Titulo ("Fretboard taps: slot 9, then slot 4");
 		Tocar (-6, 3.65f - 0.5f * 10 + 0.01f, TouchPhase.Began);
 		Console.WriteLine ("scroll " + solo.controller.scroll.verticalNormalizedPosition + ", pick " + solo.palheta.transform.position + ", area1 row " + solo.areas [0].indexNota);
 		Tocar (-6, 3.65f - 0.25f * 10 + 0.01f, TouchPhase.Began);
@@ -144,7 +144,7 @@ public static class Program
 		Tocar (-6, 3.64f, TouchPhase.Began);
 		Console.WriteLine ("area1 row " + solo.areas [0].indexNota);
 
-		Titulo ("14. Solo strings: touch corda1, slide along it, onto corda2, back, lift, touch again");
+		Titulo ("Solo strings: touch corda1, slide along it, onto corda2, back, lift, touch again");
 		float x1 = solo.cordas [0].transform.position.x, x2 = solo.cordas [1].transform.position.x;
 		Tocar (x1, 0, TouchPhase.Began);
 		Tocar (x1, 1, TouchPhase.Moved);
@@ -153,14 +153,14 @@ public static class Program
 		Tocar (x1, 1, TouchPhase.Ended);
 		Tocar (x1, 1, TouchPhase.Began);
 
-		Titulo ("11. Menu back to smart");
+		Titulo ("Menu back to smart");
 		solo.controller.mudaImagemMenu ();
 		Console.WriteLine ("menu image: " + solo.controller.btMenuImagem.isOn);
 		solo.controller.btMenu ();
 		Player.Frame (Cenas.Quadro);
 		Console.WriteLine ("smart again: " + Notas (Cenas.smart.areas [0]));
 
-		Titulo ("15. Purchase handler");
+		Titulo ("Purchase handler");
 		IInAppPurchaseHandler handler = new GoogleMobileAdsDemoHandler ();
 		foreach (var sku in new[] { "android.test.purchased", "android.test.canceled" })
 			Console.WriteLine ("IsValidPurchase(" + sku + "): " + handler.IsValidPurchase (sku));
