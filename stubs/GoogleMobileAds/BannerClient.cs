@@ -1,5 +1,5 @@
 // Stand-in for the Google Mobile Ads SDK's banner client (the ad service is not rebuilt): no
-// network and no ad; it keeps the banner's state and logs each call.
+// network and no ad; it logs each call and counts the requests loaded.
 using System;
 using GoogleMobileAds.Api;
 
@@ -7,12 +7,10 @@ namespace GoogleMobileAds.Common
 {
 	public class BannerClient : IGoogleMobileAdsBannerClient
 	{
-		public bool created, shown, destroyed;
-		public int requestsLoaded;
+		int requestsLoaded;
 
 		public void CreateBannerView (string adUnitId, AdSize adSize, AdPosition position)
 		{
-			created = true;
 			Console.WriteLine ("[ad] banner created: " + adUnitId + ", " + position);
 		}
 
@@ -24,19 +22,16 @@ namespace GoogleMobileAds.Common
 
 		public void ShowBannerView ()
 		{
-			shown = true;
 			Console.WriteLine ("[ad] banner shown");
 		}
 
 		public void HideBannerView ()
 		{
-			shown = false;
 			Console.WriteLine ("[ad] banner hidden");
 		}
 
 		public void DestroyBannerView ()
 		{
-			destroyed = true;
 			Console.WriteLine ("[ad] banner destroyed");
 		}
 	}
